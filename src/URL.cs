@@ -1,0 +1,4 @@
+public class URL
+{
+    public const string REALSEVERURL = "http://localhost:8765/";
+}
