@@ -42,7 +42,7 @@ public class DataManager : MonoSingleton<DataManager> {
 
     void DataPOST_best(string url, Dictionary<string, string> post)
     {
-        HTTPRequest request = new HTTPRequest(new System.Uri(url), HTTPMethods.Post, OnRequestFinished3);
+        HTTPRequest request = new HTTPRequest(new System.Uri(url), HTTPMethods.Post, OnRequestFinished);
 
         foreach (KeyValuePair<string, string> pair in post)
         {
@@ -57,7 +57,7 @@ public class DataManager : MonoSingleton<DataManager> {
         }
         request.Send();
     }
-    void OnRequestFinished3(HTTPRequest _request, HTTPResponse response)
+    void OnRequestFinished(HTTPRequest _request, HTTPResponse response)
     {
         switch (_request.State)
         {
